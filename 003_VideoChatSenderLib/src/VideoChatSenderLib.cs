@@ -420,6 +420,203 @@ namespace VideoChatSenderLib
         [DispId(73)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetOverlayImageTransColor(short iTransR, short iTransG, short iTransB, short iImageAlpha);
+        
+        [DispId(3)]
+        public virtual extern short VideoFormat
+        {
+            [DispId(3)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(3)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(8)]
+        public virtual extern string VideoDeviceName
+        {
+            [DispId(8)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(8)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(9)]
+        public virtual extern string AudioDeviceName
+        {
+            [DispId(9)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(9)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(14)]
+        public virtual extern int FrameRate
+        {
+            [DispId(14)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(14)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(15)]
+        public virtual extern int VideoBitrate
+        {
+            [DispId(15)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(15)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(16)]
+        public virtual extern short AudioQuality
+        {
+            [DispId(16)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(16)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(18)]
+        public virtual extern bool SendVideoStream
+        {
+            [DispId(18)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(18)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(19)]
+        public virtual extern bool SendAudioStream
+        {
+            [DispId(19)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(19)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(21)]
+        public virtual extern short AudioComplexity
+        {
+            [DispId(21)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(21)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(23)]
+        public virtual extern string LicenseKey
+        {
+            [DispId(23)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(23)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(34)]
+        public virtual extern short VideoDevice
+        {
+            [DispId(34)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(34)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(35)]
+        public virtual extern short AudioDevice
+        {
+            [DispId(35)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(35)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(36)]
+        public virtual extern bool EchoCanceler
+        {
+            [DispId(36)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(36)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(39)]
+        public virtual extern int ConferenceNumber
+        {
+            [DispId(39)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(39)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(40)]
+        public virtual extern int ConferenceUserID
+        {
+            [DispId(40)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(40)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(49)]
+        public virtual extern bool UseDefaultVMR
+        {
+            [DispId(49)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(49)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(58)]
+        public virtual extern short OverlayType
+        {
+            [DispId(58)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(58)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern event _DvideochatEvents_SendStreamEventHandler SendStream;
+        
+        public virtual extern event _DvideochatEvents_DeviceChangeEventHandler DeviceChange;
     }
 
     /// <summary>
@@ -574,6 +771,225 @@ namespace VideoChatSenderLib
         [DispId(73)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetOverlayImageTransColor([In()] short iTransR, [In()] short iTransG, [In()] short iTransB, [In()] short iImageAlpha);
+        
+        [DispId(3)]
+        short VideoFormat
+        {
+            [DispId(3)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(3)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(8)]
+        string VideoDeviceName
+        {
+            [DispId(8)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(8)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(9)]
+        string AudioDeviceName
+        {
+            [DispId(9)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(9)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(14)]
+        int FrameRate
+        {
+            [DispId(14)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(14)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(15)]
+        int VideoBitrate
+        {
+            [DispId(15)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(15)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(16)]
+        short AudioQuality
+        {
+            [DispId(16)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(16)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(18)]
+        bool SendVideoStream
+        {
+            [DispId(18)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(18)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(19)]
+        bool SendAudioStream
+        {
+            [DispId(19)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(19)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(21)]
+        short AudioComplexity
+        {
+            [DispId(21)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(21)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(23)]
+        string LicenseKey
+        {
+            [DispId(23)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(23)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(34)]
+        short VideoDevice
+        {
+            [DispId(34)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(34)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(35)]
+        short AudioDevice
+        {
+            [DispId(35)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(35)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(36)]
+        bool EchoCanceler
+        {
+            [DispId(36)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(36)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(39)]
+        int ConferenceNumber
+        {
+            [DispId(39)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(39)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(40)]
+        int ConferenceUserID
+        {
+            [DispId(40)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(40)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(49)]
+        bool UseDefaultVMR
+        {
+            [DispId(49)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(49)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(58)]
+        short OverlayType
+        {
+            [DispId(58)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(58)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+    }
+    
+    /// <summary>
+    /// VideoChatSender: the coclass interface. It shares the IID of _Dvideochat, and new on it
+    /// creates VideoChatSenderClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("6630B22F-6436-4405-B0D8-F9C1A6E3D539")]
+    [CoClass(typeof(VideoChatSenderClass))]
+    public interface VideoChatSender : _Dvideochat, _DvideochatEvents_Event
+    {
+    }
+    
+    /// <summary>
+    /// The .NET events of _DvideochatEvents. The runtime routes an add or remove on a COM object
+    /// to a _DvideochatEvents_EventProvider built for that object.
+    /// </summary>
+    [ComEventInterface(typeof(_DvideochatEvents), typeof(_DvideochatEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DvideochatEvents_Event
+    {
+        
+        event _DvideochatEvents_SendStreamEventHandler SendStream;
+        
+        event _DvideochatEvents_DeviceChangeEventHandler DeviceChange;
     }
 }
 #pragma warning restore 1591
