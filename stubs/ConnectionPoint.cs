@@ -11,16 +11,13 @@ namespace VideoChatStubs
     {
         private readonly Guid iid;
 
-        private readonly IConnectionPointContainer container;
-
         private readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
 
         private int lastCookie;
 
-        public ConnectionPoint(Type events, IConnectionPointContainer container)
+        public ConnectionPoint(Type events)
         {
             this.iid = events.GUID;
-            this.container = container;
         }
 
         /// <summary>
@@ -66,12 +63,12 @@ namespace VideoChatStubs
 
         public void GetConnectionInterface(out Guid pIID)
         {
-            pIID = this.iid;
+            throw new NotImplementedException();
         }
 
         public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
         {
-            ppCPC = this.container;
+            throw new NotImplementedException();
         }
 
         public void EnumConnections(out IEnumConnections ppEnum)

@@ -26,7 +26,7 @@ namespace VideoChatStubs
 
         public VideoChatReceiverControl(int port)
         {
-            this.events = new ConnectionPoint(typeof(_DVideoChatReceiverEvents), this);
+            this.events = new ConnectionPoint(typeof(_DVideoChatReceiverEvents));
             this.listener = new TcpListener(IPAddress.Loopback, port);
             this.listener.Start();
             this.Port = ((IPEndPoint)this.listener.LocalEndpoint).Port;

@@ -47,7 +47,7 @@ namespace VideoChatStubs
             this.machineAudioDevices = audioDevices;
             this.videoDevices = new List<string>(videoDevices);
             this.audioDevices = new List<string>(audioDevices);
-            this.events = new ConnectionPoint(typeof(_DvideochatEvents), this);
+            this.events = new ConnectionPoint(typeof(_DvideochatEvents));
         }
 
         public short VideoFormat { get; set; }

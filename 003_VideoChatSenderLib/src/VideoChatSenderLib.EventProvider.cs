@@ -2,7 +2,6 @@
 
 namespace VideoChatSenderLib
 {
-    using System;
     using System.Runtime.InteropServices;
     
     
