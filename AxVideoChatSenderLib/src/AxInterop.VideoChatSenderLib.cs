@@ -518,9 +518,8 @@ namespace AxVideoChatSenderLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoDeviceCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short aRetVal = this.ocx.GetVideoDeviceCount();
             // The value is returned unchanged. A count of zero is passed on like any other count.
-            return aRetVal;
+            return this.ocx.GetVideoDeviceCount();
         }
         
         public virtual short GetAudioDeviceCount()
@@ -529,8 +528,7 @@ namespace AxVideoChatSenderLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioDeviceCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short aRetVal = this.ocx.GetAudioDeviceCount();
-            return aRetVal;
+            return this.ocx.GetAudioDeviceCount();
         }
         
         /// <summary>
@@ -543,8 +541,7 @@ namespace AxVideoChatSenderLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoDeviceName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string aRetVal = this.ocx.GetVideoDeviceName(iIndex);
-            return aRetVal;
+            return this.ocx.GetVideoDeviceName(iIndex);
         }
         
         /// <summary>
@@ -556,8 +553,7 @@ namespace AxVideoChatSenderLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioDeviceName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string aRetVal = this.ocx.GetAudioDeviceName(iIndex);
-            return aRetVal;
+            return this.ocx.GetAudioDeviceName(iIndex);
         }
         
         /// <summary>
@@ -570,8 +566,7 @@ namespace AxVideoChatSenderLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Connect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short aRetVal = this.ocx.Connect(strIPAddress, iPortNo);
-            return aRetVal;
+            return this.ocx.Connect(strIPAddress, iPortNo);
         }
         
         public virtual void Disconnect()
@@ -589,8 +584,7 @@ namespace AxVideoChatSenderLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIPAddress", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string aRetVal = this.ocx.GetIPAddress();
-            return aRetVal;
+            return this.ocx.GetIPAddress();
         }
         
         /// <summary>
