@@ -80,28 +80,12 @@ namespace VideoChatSenderLib
             ComTypes.IConnectionPoint pICP = null;
             // This identifier is the interface id passed to FindConnectionPoint. It has to match
             // the event interface the control exposes, or no connection point is found.
-            System.Guid tmp = new System.Guid(new byte[] {
-                        86,
-                        116,
-                        20,
-                        161,
-                        225,
-                        213,
-                        91,
-                        64,
-                        185,
-                        52,
-                        243,
-                        77,
-                        81,
-                        121,
-                        245,
-                        98});
+            System.Guid riid = typeof(_DvideochatEvents).GUID;
 
             // The container is only queried here, on the first subscription, not when the provider
             // is built.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pICP);
-            m_ConnectionPoint = ((ComTypes.IConnectionPoint)(pICP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pICP);
+            m_ConnectionPoint = pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -115,8 +99,7 @@ namespace VideoChatSenderLib
                 int cookie = 0;
                 // Init runs only when no connection point is held: on the first subscription ever,
                 // or after the last sink was removed. It also replaces the sink list.
-                bool bInit = (m_ConnectionPoint == null);
-                if ((bInit == true))
+                if ((m_ConnectionPoint == null))
                 {
                     Init();
                 }
@@ -181,8 +164,7 @@ namespace VideoChatSenderLib
             {
                 _DvideochatEvents_SinkHelper sinkHelper;
                 int cookie = 0;
-                bool bInit = (m_ConnectionPoint == null);
-                if ((bInit == true))
+                if ((m_ConnectionPoint == null))
                 {
                     Init();
                 }
