@@ -15,14 +15,14 @@ namespace AxVideoChatReceiverLib {
         }
 
         public virtual void OnNewUserConnection(int iConferenceNumber, int iUserID) {
-            _DVideoChatReceiverEvents_OnNewUserConnectionEvent c = new _DVideoChatReceiverEvents_OnNewUserConnectionEvent(iConferenceNumber, iUserID);
+            _DVideoChatReceiverEvents_OnNewUserConnectionEvent e = new _DVideoChatReceiverEvents_OnNewUserConnectionEvent(iConferenceNumber, iUserID);
             // The hosting control is passed as sender, so handlers see it rather than this sink.
-            parent.RaiseOnOnNewUserConnection(parent, c);
+            parent.RaiseOnOnNewUserConnection(parent, e);
         }
         
         public virtual void OnUserConnectionLost(int iConferenceNumber, int iUserID) {
-            _DVideoChatReceiverEvents_OnUserConnectionLostEvent c = new _DVideoChatReceiverEvents_OnUserConnectionLostEvent(iConferenceNumber, iUserID);
-            parent.RaiseOnOnUserConnectionLost(parent, c);
+            _DVideoChatReceiverEvents_OnUserConnectionLostEvent e = new _DVideoChatReceiverEvents_OnUserConnectionLostEvent(iConferenceNumber, iUserID);
+            parent.RaiseOnOnUserConnectionLost(parent, e);
         }
     }
 }

@@ -37,13 +37,13 @@ namespace VideoChatSenderLib
             m_DeviceChangeDelegate = null;
         }
         
-        public void SendStream(float a, float b)
+        public void SendStream(float fVideoBitrate, float fAudioBitrate)
         {
             // A sink holds the delegate of one event only. The control calls every advised sink
             // for both events, so the sink whose delegate is null ignores the call.
             if ((m_SendStreamDelegate != null))
             {
-                m_SendStreamDelegate(a, b);
+                m_SendStreamDelegate(fVideoBitrate, fAudioBitrate);
             }
             else
             {
