@@ -41,7 +41,7 @@ namespace AxVideoChatSenderLib
         #endregion
         
         #region Properties
-        #region dni: 3: short VideoFormat
+        #region DispId 3: short VideoFormat
         
         /// <summary>
         /// Hidden keeps the designer from writing this property into generated form code. Like
@@ -74,7 +74,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 8: string VideoDeviceName
+        #region DispId 8: string VideoDeviceName
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(8)]
@@ -99,7 +99,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 9: string AudioDeviceName
+        #region DispId 9: string AudioDeviceName
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(9)]
@@ -124,7 +124,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 14: int FrameRate
+        #region DispId 14: int FrameRate
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(14)]
@@ -149,7 +149,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 15: int VideoBitrate
+        #region DispId 15: int VideoBitrate
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(15)]
@@ -174,7 +174,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 16: short AudioQuality
+        #region DispId 16: short AudioQuality
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(16)]
@@ -199,7 +199,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 18: bool SendVideoStream
+        #region DispId 18: bool SendVideoStream
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(18)]
@@ -224,7 +224,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 19: bool SendAudioStream
+        #region DispId 19: bool SendAudioStream
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(19)]
@@ -249,7 +249,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 21: short AudioComplexity
+        #region DispId 21: short AudioComplexity
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(21)]
@@ -274,7 +274,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 23: string LicenseKey
+        #region DispId 23: string LicenseKey
         
         /// <summary>
         /// The key is only passed to the control, never held here. Because the designer does not
@@ -303,7 +303,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 34: short VideoDevice
+        #region DispId 34: short VideoDevice
         
         /// <summary>
         /// An index-based counterpart to VideoDeviceName. Both forward separately to the control,
@@ -332,7 +332,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 35: short AudioDevice
+        #region DispId 35: short AudioDevice
         
         /// <summary>
         /// An index-based counterpart to AudioDeviceName. Both forward separately to the control,
@@ -361,7 +361,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 36: bool EchoCanceler
+        #region DispId 36: bool EchoCanceler
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(36)]
@@ -386,7 +386,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 39: int ConferenceNumber
+        #region DispId 39: int ConferenceNumber
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(39)]
@@ -411,7 +411,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 40: int ConferenceUserID
+        #region DispId 40: int ConferenceUserID
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(40)]
@@ -436,7 +436,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 49: bool UseDefaultVMR
+        #region DispId 49: bool UseDefaultVMR
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(49)]
@@ -461,7 +461,7 @@ namespace AxVideoChatSenderLib
         }
         #endregion
         
-        #region dni: 58: short OverlayType
+        #region DispId 58: short OverlayType
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(58)]
