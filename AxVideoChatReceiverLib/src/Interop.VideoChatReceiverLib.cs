@@ -7,8 +7,8 @@ namespace VideoChatReceiverLib
     /// The receiver control's dispinterface. No member of it is called, so it declares none. Its
     /// IID is not known from the control and was newly made.
     /// </summary>
-    [TypeLibType(4112)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("1FC1CEEB-2217-45FD-BB5D-B5F263C3B6B7")]
     [ComImport]
     public interface _DVideoChatReceiver
@@ -19,8 +19,8 @@ namespace VideoChatReceiverLib
     /// The receiver control's events, reached through IDispatch::Invoke by DispId. The IID and
     /// both DispIds were newly made, as the control's own are not known.
     /// </summary>
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("A6A0FBB0-885D-4C1E-96E0-E3AF44791A4C")]
     [ComImport]
     public interface _DVideoChatReceiverEvents

@@ -4,11 +4,11 @@ using System.Runtime.InteropServices;
 namespace VideoChatSenderLib
 {
     /// <summary>
-    /// InterfaceType(2) makes this a pure dispinterface, so events arrive through IDispatch::Invoke
-    /// rather than a vtable.
+    /// InterfaceIsIDispatch makes this a pure dispinterface, so events arrive through
+    /// IDispatch::Invoke rather than a vtable.
     /// </summary>
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("A1147456-D5E1-405B-B934-F34D5179F562")]
     [ComImport]
     public interface _DvideochatEvents
