@@ -22,7 +22,7 @@ namespace VideoChatStubs
 
     public class VideoChatSenderControl : _Dvideochat, IConnectionPointContainer
     {
-        public const int AudioBitrate = 32;
+        private const int AudioBitrate = 32;
 
         /// <summary>
         /// The last arguments of each member that only keeps what it was told, by member name.

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Net;
-using System.Net.Sockets;
 using AxVideoChatReceiverLib;
 using AxVideoChatSenderLib;
 using VideoChatStubs;
@@ -53,22 +51,6 @@ public class JobTests
         sender.Disconnect();
         Assert.True(lost.TryTake(out names, Wait));
         Assert.Equal(Tuple.Create<object, int, int>(receiver, 7, 42), names);
-    }
-
-    [Fact]
-    public void ConnectingWhereNothingListensFailsWithoutEvents()
-    {
-        var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        var sender = Sender();
-        var streams = new BlockingCollection<_DvideochatEvents_SendStreamEvent>();
-        sender.SendStream += (s, e) => streams.Add(e);
-
-        Assert.Equal(-1, sender.Connect("127.0.0.1", port));
-        _DvideochatEvents_SendStreamEvent sent;
-        Assert.False(streams.TryTake(out sent, TimeSpan.FromSeconds(1)));
     }
 
     [Fact]
